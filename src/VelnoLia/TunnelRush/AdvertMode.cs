@@ -1,5 +1,4 @@
 using VelnoLia.SimpleTween;
-using VelnoLia.TunnelRush.UI;
 using UnityEngine;
 
 namespace VelnoLia.TunnelRush
